@@ -43,4 +43,22 @@ namespace DalteRia.IxdaZo {
         [System.ServiceModel.OperationContractAttribute(Action="http://www.licencias.example/ObtenerDatosLicenciaPuntoVenta", ReplyAction="*")]
         System.Threading.Tasks.Task<DalteRia.IxdaZo.ObtenerDatosLicenciaPuntoVentaResponse> ObtenerDatosLicenciaPuntoVentaAsync(DalteRia.IxdaZo.ObtenerDatosLicenciaPuntoVentaRequest request);
     }
+    
+    [MessageContract(WrapperName="ObtenerLicenciaAddenda")] public class ObtenerLicenciaAddendaRequest { [MessageBodyMember] public string rfc; }
+    [MessageContract] public class ObtenerLicenciaAddendaResponse { [MessageBodyMember] public string ObtenerLicenciaAddendaResult; }
+    
+    [MessageContract(WrapperName="RegistrarLicenciaPuntoVenta")] public class RegistrarLicenciaPuntoVentaRequest { [MessageBodyMember] public string rfc; }
+    [MessageContract] public class RegistrarLicenciaPuntoVentaResponse { [MessageBodyMember] public string RegistrarLicenciaPuntoVentaResult; }
+    
+    [MessageContract(WrapperName="RegistrarLicenciaPuntoVentaDemo")] public class RegistrarLicenciaPuntoVentaDemoRequest { [MessageBodyMember] public string rfc; }
+    [MessageContract] public class RegistrarLicenciaPuntoVentaDemoResponse { [MessageBodyMember] public string RegistrarLicenciaPuntoVentaDemoResult; }
+    
+    [MessageContract(WrapperName="RegistrarProspectoBuzonRFC")] public class RegistrarProspectoBuzonRFCRequest { [MessageBodyMember] public string rfc; }
+    [MessageContract] public class RegistrarProspectoBuzonRFCResponse { [MessageBodyMember] public string RegistrarProspectoBuzonRFCResult; }
+    
+    [MessageContract(WrapperName="ActivarLicenciaPuntoVenta")] public class ActivarLicenciaPuntoVentaRequest { [MessageBodyMember] public string rfc; }
+    [MessageContract] public class ActivarLicenciaPuntoVentaResponse { [MessageBodyMember] public string ActivarLicenciaPuntoVentaResult; }
+    
+    [MessageContract(WrapperName="ObtenerDatosLicenciaPuntoVenta")] public class ObtenerDatosLicenciaPuntoVentaRequest { [MessageBodyMember] public string rfc; }
+    [MessageContract] public class ObtenerDatosLicenciaPuntoVentaResponse { [MessageBodyMember] public string ObtenerDatosLicenciaPuntoVentaResult; }
 }
